@@ -417,8 +417,6 @@ namespace XenHealthMonitor
             //Resource Releasing
             try
             {
-            if(graphics != null)
-                graphics.Dispose();
             if(brushFore != null)
                 brushFore.Dispose();
             if(brushBack != null)
