@@ -143,9 +143,9 @@ namespace XenHealthMonitor
                             cpuCount++;
                         }
                         hghi.CPUCOUNT = cpuCount;
-                        // Per-CPU utilisation is summed, not averaged. For example, 4 CPUs at 0.5
-                        // each give 200.0.
-                        hpm.CPUUSAGE = Math.Round(cpuusage * 100, 1);
+                        // Per-CPU utilisation is averaged. For example, 4 CPUs at 0.5 each give
+                        // 50.0.
+                        hpm.CPUUSAGE = Math.Round(cpuusage / cpuCount * 100, 1);
                     }
                     catch (Exception exp)
                     {
@@ -303,7 +303,10 @@ namespace XenHealthMonitor
                             {
                                 cpuuUsage = cpuuUsage + kv.Value;
                             }
-                            // Per-VCPU fractions are summed. For example, 0.3 + 0.5 gives 80.0.
+                            // Per-VCPU fractions are averaged. For example, 0.3 and 0.5 give 40.0. A
+                            // halted VM reports no VCPUs and keeps 0.
+                            if (cpuCount > 0)
+                                cpuuUsage = cpuuUsage / cpuCount;
                             vmpm.CPUUSAGE = Math.Round(cpuuUsage * 100, 1);
 
                         }
@@ -341,6 +344,8 @@ namespace XenHealthMonitor
                         try
                         {
                             List<XenAPI.XenRef<XenAPI.VBD>> vbds = vmRecord.VBDs;
+                            double disKReadSpeed = 0;
+                            double disKWriteSpeed = 0;
                             foreach (XenAPI.XenRef<XenAPI.VBD> vbdRef in vbds)
                             {
                                 XenAPI.VBD vbddObj = XenAPI.VBD.get_record(sessionRef, vbdRef);
@@ -348,17 +353,14 @@ namespace XenHealthMonitor
                                 XenAPI.VBD_metrics vbdmetricObj = XenAPI.VBD_metrics.get_record(sessionRef, vbdmetricRef);
                                 XenAPI.XenRef<XenAPI.VDI> vdiRef = vbddObj.VDI;
                                 XenAPI.VDI vdiObj = XenAPI.VDI.get_record(sessionRef, vdiRef);
-                                double disKReadSpeed = 0;
-                                double disKWriteSpeed = 0;
                                 if (!vdiObj.read_only)//Getting only writable value
                                 {
                                     disKReadSpeed = disKReadSpeed + vbdmetricObj.io_read_kbs;
                                     disKWriteSpeed = disKWriteSpeed + vbdmetricObj.io_write_kbs;
                                 }
-                                vmpm.DISKREAD = Math.Round(disKReadSpeed / 8, 2);
-                                vmpm.DISKWRITE = Math.Round(disKWriteSpeed / 8, 2);
-
                             }
+                            vmpm.DISKREAD = Math.Round(disKReadSpeed / 8, 2);
+                            vmpm.DISKWRITE = Math.Round(disKWriteSpeed / 8, 2);
 
                         }
                         catch (Exception exp)

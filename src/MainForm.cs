@@ -445,7 +445,7 @@ namespace XenHealthMonitor
                     // This hit box must follow the close icon that treeView1_DrawNode draws at x
                     // 168, y+2, size 14x14, which covers x 168..181 and y 2..15 relative to the
                     // row. Keep both in step when moving the icon.
-                    if (e.X >= (170) && e.X <= (183) && (y >= 2 && y <= 16))
+                    if (e.X >= (168) && e.X <= (181) && (y >= 2 && y <= 15))
                     {
                             MyMessageBox.ShowBox(" Do you want to delete the host ?", Constants.warningMsg,Resources.Warning_icon,true,true);
                             if (MyMessageBox.OK)

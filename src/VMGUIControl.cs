@@ -1675,6 +1675,7 @@ namespace XenHealthMonitor
             roundedBorderLabel_cpuutilizationres.Text = "0";
             performanceUsageGraphicControl2.Usage = 0.0;
             label_totalmemoryres.Text = "0 MB in Total";
+            label_freememres.Text = "0";
             label_intfcount.Text = " 0 Interfaces(s) ";
             label_ntwtxres.Text = "0";
             label_ntwrxres.Text = "0";
