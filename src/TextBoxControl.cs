@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,7 +7,7 @@ namespace XenHealthMonitor
     /// <summary>
     /// A text box inside a one-pixel BorderColor border. Enter raises enterPressedEvent. While
     /// TextValidation is on, a Numerical box whose text is not a whole number shows its own message
-    /// naming ValueName and cancels validation, so the owner's ValidateChildren() returns false.
+    /// naming ValueName when ValidateChildren() is called, which then returns false.
     /// </summary>
     public class TextBoxControl : UserControl
     {
@@ -27,7 +26,6 @@ namespace XenHealthMonitor
             textBox.Location = new Point(3, 3);
             textBox.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
             textBox.KeyDown += textBox_KeyDown;
-            textBox.Validating += textBox_Validating;
             this.BackColor = Color.White;
             this.Controls.Add(textBox);
         }
@@ -114,19 +112,24 @@ namespace XenHealthMonitor
             }
         }
 
-        private void textBox_Validating(object sender, CancelEventArgs e)
+        /// <summary>
+        /// The box is checked here, when its owner asks, and not each time focus leaves it.
+        /// </summary>
+        public override bool ValidateChildren()
         {
-            if (!textValidation || textType != "Numerical")
-                return;
-            try
+            if (textValidation && textType == "Numerical")
             {
-                Convert.ToInt32(textBox.Text);
+                try
+                {
+                    Convert.ToInt32(textBox.Text);
+                }
+                catch (Exception)
+                {
+                    MyMessageBox.ShowBox(" Please enter a valid " + valueName + " ", Constants.warningMsg, Properties.Resources.Warning_icon, false);
+                    return false;
+                }
             }
-            catch (Exception)
-            {
-                MyMessageBox.ShowBox(" Please enter a valid " + valueName + " ", Constants.warningMsg, Properties.Resources.Warning_icon, false);
-                e.Cancel = true;
-            }
+            return base.ValidateChildren();
         }
     }
 }
