@@ -384,19 +384,20 @@ namespace XenHealthMonitor
 
         /// <summary>
         /// Logs out and clears the shared session. With no session held, the resulting exception is
-        /// caught and nothing happens.
+        /// caught.
         /// </summary>
         public void closeConnection()
         {
             try
             {
                 sessionRef.logout();
-                sessionRef = null;
-               
             }
             catch (Exception e)
             {
             }
+            // Cleared even when the logout fails, as after a login the host refused, so that the
+            // next fetch logs in again rather than reusing a dead session.
+            sessionRef = null;
         }
 
     }
