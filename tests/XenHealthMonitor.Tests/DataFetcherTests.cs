@@ -16,7 +16,7 @@ namespace XenHealthMonitor.Tests
             Assert.True(fetcher.isConnectionSucess("127.0.0.1", port, "root", "xenroot"));
             Assert.False(fetcher.isConnectionSucess("127.0.0.1", port, "root", "wrong"));
             Assert.Equal("SESSION_AUTHENTICATION_FAILED root", messages.Single());
-            Assert.False(fetcher.isConnectionSucess("127.0.0.1", ClosedPort(), "root", "xenroot"));
+            Assert.False(fetcher.isConnectionSucess("127.0.0.1", FreePort(), "root", "xenroot"));
             Assert.Equal(2, messages.Count);
         }
 
@@ -84,15 +84,6 @@ namespace XenHealthMonitor.Tests
         private string Uuid(string vmName)
         {
             return (string)fetcher.getHostData(Host()).VMDETAILS[vmName];
-        }
-
-        private static int ClosedPort()
-        {
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int closed = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return closed;
         }
     }
 }

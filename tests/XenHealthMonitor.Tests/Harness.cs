@@ -77,13 +77,20 @@ namespace XenHealthMonitor.Tests
         /// <summary>Starts a stand-in host for a pool file and returns its port.</summary>
         protected int Serve(string pool)
         {
+            int freePort = FreePort();
+            PoolServer.Server server = new PoolServer.Server(pool, freePort);
+            server.Start();
+            servers.Add(server);
+            return freePort;
+        }
+
+        /// <summary>A loopback port nobody listens on.</summary>
+        protected static int FreePort()
+        {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int freePort = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            PoolServer.Server server = new PoolServer.Server(pool, freePort);
-            server.Start();
-            servers.Add(server);
             return freePort;
         }
 
