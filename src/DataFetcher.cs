@@ -107,9 +107,8 @@ namespace XenHealthMonitor
                     }
                     try
                     {
-                        // VM.get_all is not limited to this host. Names are the table keys, so two
-                        // VMs with the same name_label make Add throw, which skips the count for
-                        // that pass.
+                        // VM.get_all is not limited to this host. The table is keyed by uuid, so
+                        // VMs that share a name_label are all listed.
                         List<XenAPI.XenRef<XenAPI.VM>> vms = XenAPI.VM.get_all(sessionRef);
                         int vmCount = 0;
                         foreach (XenAPI.XenRef<XenAPI.VM> vmref in vms)
@@ -120,7 +119,7 @@ namespace XenHealthMonitor
                             if (!vmObj.is_a_template && !vmObj.is_control_domain)
                             {
                                 vmCount++;
-                                htHostVM.Add(vmObj.name_label, vmObj.uuid);
+                                htHostVM[vmObj.uuid] = vmObj.name_label;
                             }
                         }
                         hghi.VMCOUNT = vmCount;
@@ -199,7 +198,8 @@ namespace XenHealthMonitor
             }
             catch (Exception exp)
             {
-
+                // The host refused the login or the session: the next fetch logs in again.
+                closeConnection();
             }
             return hm;
         }
@@ -220,8 +220,8 @@ namespace XenHealthMonitor
 
             try
             {
-                // If any step here throws, the outer catch returns VMMetrics with default general
-                // and performance data.
+                // If any step here throws, the outer catch drops the session and returns VMMetrics
+                // with default general and performance data.
                 vmRef = XenAPI.VM.get_by_uuid(sessionRef, UUID);
                 if (vmRef != null)
                 {
@@ -373,7 +373,7 @@ namespace XenHealthMonitor
             }
             catch (Exception exp)
             {
-
+                closeConnection();
             }
 
             vmmet.VMGENERALDATA = vmghi;

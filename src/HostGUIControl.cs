@@ -241,7 +241,8 @@ namespace XenHealthMonitor
         private void block_Paint(object sender, PaintEventArgs e)
         {
             Control block = (Control)sender;
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                      block.ClientRectangle.X, block.ClientRectangle.Y,
                                      block.ClientRectangle.Width - 1, block.ClientRectangle.Height - 1);
         }

@@ -4,7 +4,7 @@ namespace XenHealthMonitor
 {
     /// <summary>
     /// Holder filled by DataFetcher.getHostData: the host's general data, its performance figures,
-    /// and its VMs as a table of VM name to uuid. All three stay null until assigned.
+    /// and its VMs as a table of VM uuid to name. All three stay null until assigned.
     /// </summary>
     class HostMetrics
     {

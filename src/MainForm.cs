@@ -150,13 +150,13 @@ namespace XenHealthMonitor
                         // The Tag type is what tells rows apart in AfterSelect, DrawNode and
                         // NodeMouseClick: HostDetails marks a host and a String marks a VM.
                         node.Tag                = hostDetails ;
-                        foreach (String vmName in vmList.Keys)
+                        foreach (String vmUuid in vmList.Keys)
                         {
                             #region Adding VM childs to Treeview
-                            TreeNode childNode  = new TreeNode(vmName);
-                            // The VM entry's value becomes the tag, and treeView1_AfterSelect
+                            TreeNode childNode  = new TreeNode((String)vmList[vmUuid]);
+                            // The VM entry's key becomes the tag, and treeView1_AfterSelect
                             // reads it back as the VM UUID.
-                            childNode.Tag       = vmList[vmName];
+                            childNode.Tag       = vmUuid;
                             node.Nodes.Add(childNode);
                             #endregion
                         }
@@ -164,16 +164,19 @@ namespace XenHealthMonitor
                     }
                 }
                 #region Setting the first Host data to be displayed as First and Expanding 
-                // Only the last callback selects and expands the most recently added host and
-                // stops the population thread. Earlier callbacks only add nodes.
+                // Only the last callback selects and expands the most recently added host, if it
+                // gave one, and stops the population thread. Earlier callbacks only add nodes.
                 if (count == 0)
                 {
-                    treeView1.SelectedNode = node;
-                    treeView1.SelectedNode.ExpandAll();
+                    if (node != null)
+                    {
+                        treeView1.SelectedNode = node;
+                        treeView1.SelectedNode.ExpandAll();
+                    }
                     pplnThrd.stop();
                 }
                 #endregion
-                // Refresh is enabled again as soon as any batch has been added.
+                // Refresh is enabled again as soon as any batch has arrived.
                 pictureBox_refresh.Enabled = true;
             }
             catch (Exception) { }
@@ -373,6 +376,7 @@ namespace XenHealthMonitor
                         Font fnt_bold         = new Font(e.Node.TreeView.Font, FontStyle.Bold);
                         graphics.FillRectangle(brushFore, e.Bounds);
                         graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, (RectangleF)rect_3);
+                        fnt_bold.Dispose();
                     }
                     else
                     {
@@ -394,6 +398,7 @@ namespace XenHealthMonitor
                         graphics.FillRectangle(brushFore, e.Bounds);
                         Font fnt_bold       = new Font(e.Node.TreeView.Font, FontStyle.Bold);
                         graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, (Single)(rectangle.X + 40), (Single)(rectangle.Y + 1));
+                        fnt_bold.Dispose();
                     }
                     else
                     {
@@ -444,8 +449,8 @@ namespace XenHealthMonitor
                     int y      = e.Y - e.Node.Bounds.Top;
                     // This hit box must follow the close icon that treeView1_DrawNode draws at x
                     // 168, y+2, size 14x14, which covers x 168..181 and y 2..15 relative to the
-                    // row. Keep both in step when moving the icon.
-                    if (e.X >= (168) && e.X <= (181) && (y >= 2 && y <= 15))
+                    // row. Keep both in step when moving the icon. VM rows have no close icon.
+                    if (e.Node.Tag is HostDetails && e.X >= (168) && e.X <= (181) && (y >= 2 && y <= 15))
                     {
                             MyMessageBox.ShowBox(" Do you want to delete the host ?", Constants.warningMsg,Resources.Warning_icon,true,true);
                             if (MyMessageBox.OK)
@@ -583,7 +588,8 @@ namespace XenHealthMonitor
             // Width and height are reduced by one because DrawRectangle covers x..x+width
             // inclusive. For the 188x515 panel the outline spans 0..187 and 0..514, which are the
             // last visible pixels.
-            e.Graphics.DrawRectangle(new Pen((Brush)new SolidBrush(Constants.hostVMBorderColor)), tableLayoutPanel_treeview.ClientRectangle.X, tableLayoutPanel_treeview.ClientRectangle.Y , tableLayoutPanel_treeview.ClientRectangle.Width-1, tableLayoutPanel_treeview.ClientRectangle.Height-1);
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen, tableLayoutPanel_treeview.ClientRectangle.X, tableLayoutPanel_treeview.ClientRectangle.Y , tableLayoutPanel_treeview.ClientRectangle.Width-1, tableLayoutPanel_treeview.ClientRectangle.Height-1);
         }
 
         /// <summary>
@@ -758,7 +764,8 @@ namespace XenHealthMonitor
             // The rectangle starts one pixel left of and above the client area and is one pixel
             // wider than it. With the 186x27 client it spans x -1..186 and y -1..25, so only the
             // bottom edge at y 25 falls inside; the other three sides are clipped.
-            e.Graphics.DrawRectangle(new Pen((Brush)new SolidBrush(Constants.hostVMBorderColor)), panel_hosts.ClientRectangle.X-1, panel_hosts.ClientRectangle.Y - 1, panel_hosts.ClientRectangle.Width+1, panel_hosts.ClientRectangle.Height - 1);
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen, panel_hosts.ClientRectangle.X-1, panel_hosts.ClientRectangle.Y - 1, panel_hosts.ClientRectangle.Width+1, panel_hosts.ClientRectangle.Height - 1);
         }
 
         /// <summary>

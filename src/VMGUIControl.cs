@@ -1492,7 +1492,8 @@ namespace XenHealthMonitor
             // One is taken off the width and height because DrawRectangle also paints the far edge
             // pixel. Without it, the right and bottom lines land outside the client area and are
             // clipped.
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                                       tableLayoutPanel_vmdetails.ClientRectangle.X,
                                                       tableLayoutPanel_vmdetails.ClientRectangle.Y,
                                                       tableLayoutPanel_vmdetails.ClientRectangle.Width - 1,
@@ -1506,7 +1507,8 @@ namespace XenHealthMonitor
         private void tableLayoutPanel_cpu_Paint(object sender,
                                                 PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                                       tableLayoutPanel_cpu.ClientRectangle.X,
                                                       tableLayoutPanel_cpu.ClientRectangle.Y,
                                                       tableLayoutPanel_cpu.ClientRectangle.Width - 1,
@@ -1520,7 +1522,8 @@ namespace XenHealthMonitor
         private void tableLayoutPanel_memory_Paint(object sender,
                                                    PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                                       tableLayoutPanel_memory.ClientRectangle.X,
                                                       tableLayoutPanel_memory.ClientRectangle.Y,
                                                       tableLayoutPanel_memory.ClientRectangle.Width - 1,
@@ -1534,7 +1537,8 @@ namespace XenHealthMonitor
         private void tableLayoutPanel_network_Paint(object sender,
                                                     PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                                       tableLayoutPanel_network.ClientRectangle.X,
                                                       tableLayoutPanel_network.ClientRectangle.Y,
                                                       tableLayoutPanel_network.ClientRectangle.Width - 1,
@@ -1548,7 +1552,8 @@ namespace XenHealthMonitor
         private void tableLayoutPanel_storage_Paint(object sender,
                                                     PaintEventArgs e)
         {
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Constants.hostVMBorderColor)),
+            using (Pen pen = new Pen(Constants.hostVMBorderColor))
+                e.Graphics.DrawRectangle(pen,
                                                       tableLayoutPanel_storage.ClientRectangle.X,
                                                       tableLayoutPanel_storage.ClientRectangle.Y,
                                                       tableLayoutPanel_storage.ClientRectangle.Width - 1,
@@ -1656,6 +1661,8 @@ namespace XenHealthMonitor
         {
             label_vmnameres.Text = "";
             label_vmstatusres.Text = "";
+            label_osname.Text = "OS Name";
+            label_osnameres.ForeColor = Constants.hostVMGeneralInfoFontColor;
             label_osnameres.Text = "";
             PerformanceUsageGraphicControl1.Usage = 0.0;
             roundedBorderLabel_cpuutilizationres.Text = "0";

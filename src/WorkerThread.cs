@@ -37,6 +37,7 @@ namespace XenHealthMonitor
         public void start()
         {
             running = true;
+            isTaskCompleted = false;
             poller = new System.Threading.Thread(executeTask);
             poller.Start();
         }
@@ -136,8 +137,9 @@ namespace XenHealthMonitor
             finally
             {
                 // Runs whether the loop ended or threw, so the shared session is always logged out
-                // here.
+                // here, and stop() never waits on a pass that threw.
                 DataFetcher.getInstance().closeConnection();
+                isTaskCompleted = true;
             }
         }
     }

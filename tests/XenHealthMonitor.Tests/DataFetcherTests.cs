@@ -1,4 +1,5 @@
 using System.Collections;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -39,13 +40,26 @@ namespace XenHealthMonitor.Tests
             Assert.Equal(2, performance.INTERFACES);
             // Templates and the control domain are left out.
             Assert.Equal(3, general.VMCOUNT);
-            Assert.Equal(new[] { "appliance", "backup", "web-server" }, metrics.VMDETAILS.Keys.Cast<string>().OrderBy(name => name));
+            Assert.Equal(new[] { "appliance", "backup", "web-server" }, metrics.VMDETAILS.Values.Cast<string>().OrderBy(name => name));
+
+            // VMs that share a name are all counted and listed.
+            File.WriteAllText(poolFile, File.ReadAllText(poolFile).Replace("\"backup\"", "\"web-server\""));
+            metrics = fetcher.getHostData(Host());
+            Assert.Equal(3, metrics.HOSTGENERAlDATA.VMCOUNT);
+            Assert.Equal(new[] { "appliance", "web-server", "web-server" }, metrics.VMDETAILS.Values.Cast<string>().OrderBy(name => name));
         }
 
         [Fact]
-        public void HostThatRefusesTheLoginGivesNoGeneralData()
+        public void HostThatRefusesTheLoginGivesNoDataAndTheNextFetchLogsInAgain()
         {
+            string uuid = Uuid("web-server");
+            fetcher.closeConnection();
             Assert.Null(fetcher.getHostData(Host(password: "wrong")).HOSTGENERAlDATA);
+            Assert.Equal("xenhost1", fetcher.getHostData(Host()).HOSTGENERAlDATA.HOSTNAME);
+
+            fetcher.closeConnection();
+            Assert.Null(fetcher.getVMData(uuid, Host(password: "wrong")).VMGENERALDATA.STATUS);
+            Assert.Equal("Running", fetcher.getVMData(uuid, Host()).VMGENERALDATA.STATUS);
         }
 
         [Fact]
@@ -83,7 +97,7 @@ namespace XenHealthMonitor.Tests
 
         private string Uuid(string vmName)
         {
-            return (string)fetcher.getHostData(Host()).VMDETAILS[vmName];
+            return fetcher.getHostData(Host()).VMDETAILS.Cast<DictionaryEntry>().Single(vm => (string)vm.Value == vmName).Key.ToString();
         }
     }
 }

@@ -74,10 +74,11 @@ namespace XenHealthMonitor.Tests
             Directory.Delete(folder, true);
         }
 
-        /// <summary>Starts a stand-in host for a pool file and returns its port.</summary>
-        protected int Serve(string pool)
+        /// <summary>Starts a stand-in host for a pool file, on a free port unless one is given,
+        /// and returns its port.</summary>
+        protected int Serve(string pool, int onPort = 0)
         {
-            int freePort = FreePort();
+            int freePort = onPort == 0 ? FreePort() : onPort;
             PoolServer.Server server = new PoolServer.Server(pool, freePort);
             server.Start();
             servers.Add(server);

@@ -173,6 +173,23 @@ namespace XenHealthMonitor.Tests
         }
 
         [Fact]
+        public void HostThatIsDownAtStartShowsOnRefreshOnceItIsUp()
+        {
+            int later = FreePort();
+            SaveHosts(Host(hostPort: later));
+            MainForm form = new MainForm();
+            form.Show();
+            TreeView tree = Field<TreeView>(form, "treeView1");
+            PumpUntil(() => Field<PictureBox>(form, "pictureBox_refresh").Enabled, "refresh to be enabled");
+            Assert.Empty(tree.Nodes);
+
+            Serve(poolFile, later);
+            Call(form, "pictureBox_refresh_Click", form, EventArgs.Empty);
+            PumpUntil(() => tree.Nodes.Count == 1 && tree.SelectedNode != null && Constants.ispopulated, "the tree");
+            Assert.Equal("xenhost1", tree.Nodes[0].Text);
+        }
+
+        [Fact]
         public void HelpPageThatCannotBeOpenedShowsTheErrorBox()
         {
             MainForm form = new MainForm();
