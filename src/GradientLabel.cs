@@ -47,6 +47,7 @@ namespace XenHealthMonitor {
             LinearGradientBrush b = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), topColor, bottomColor, mode);
             // Drawn into graphics
             g.FillRectangle(b, r);
+            b.Dispose();
         }
     }
 }

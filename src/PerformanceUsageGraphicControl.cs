@@ -61,11 +61,12 @@ namespace XenHealthMonitor
                 y = 1;
             }
             //Drawing the graph.
+            using (SolidBrush brush = new SolidBrush(color))
             for (int i = 0; i < y; i++)
             {
                 // Drawn bottom-up, as two columns split at half the panel width.
-                g.FillRectangle(new SolidBrush(color), 2, height, panel_graph.Width / 2 - 2, 1);
-                g.FillRectangle(new SolidBrush(color), 2 + panel_graph.Width / 2, height, panel_graph.Width / 2 - 2, 1);
+                g.FillRectangle(brush, 2, height, panel_graph.Width / 2 - 2, 1);
+                g.FillRectangle(brush, 2 + panel_graph.Width / 2, height, panel_graph.Width / 2 - 2, 1);
                 height -= 2;
             }
         }

@@ -49,6 +49,7 @@ namespace XenHealthMonitor
             Rectangle rectangleBound = new Rectangle(0, 0, this.Width, this.Height);
             LinearGradientBrush lgb = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), topColor, bottomColor, mode);
             g.FillRectangle(lgb, rectangleBound);
+            lgb.Dispose();
         }
 
     }

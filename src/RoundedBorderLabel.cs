@@ -93,7 +93,11 @@ namespace XenHealthMonitor
                 path.AddLine(0, h, 0, h);
             path.CloseFigure();
             // As in RoundedBorderPanel, the region is rebuilt on every paint so it follows the size.
+            Region oldRegion = this.Region;
             this.Region = new Region(path);
+            path.Dispose();
+            if (oldRegion != null)
+                oldRegion.Dispose();
             base.OnPaint(e);
         }
 

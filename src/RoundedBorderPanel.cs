@@ -216,7 +216,6 @@ namespace XenHealthMonitor {
 		
 		#endregion
 		protected override void OnPaint(PaintEventArgs e) {
-			base.OnPaint (e);
 			Graphics g = e.Graphics;
 
 			// Both pens take TopColor, so the border matches the top of the gradient. The top-left
@@ -317,7 +316,23 @@ namespace XenHealthMonitor {
 			// Region limits both painting and mouse input to the path, so the area outside the
 			// arcs is neither drawn nor clickable. It is rebuilt on every paint, so the shape
 			// follows the current size.
+			Region oldRegion = this.Region;
 			this.Region = new Region(CornerPath);
+			CornerPath.Dispose();
+			if(oldRegion != null)
+				oldRegion.Dispose();
+
+			// The gradient is the background: it is filled first, so the Paint handlers and the
+			// border are drawn over it.
+			if(gradientModeEnabled){
+				// This fills the whole client rectangle, and Region clips it to the rounded shape.
+				// LinearGradientBrush throws ArgumentException when Width or Height is 0.
+				rect = new Rectangle(0, 0, this.Width, this.Height); 
+				lgb = new LinearGradientBrush(new Rectangle(0,0, this.Width, this.Height), this.topColor, this.bottomColor, this.gradientMode);
+				g.FillRectangle(lgb, rect);
+				lgb.Dispose();
+			}
+			base.OnPaint (e);
 
 			if(borderNeeded){
 				if(topLeftRound){
@@ -345,13 +360,8 @@ namespace XenHealthMonitor {
 					g.DrawLine(bPen2, new Point(UpperLeftPointX, UpperLeftPointY), new Point(line3x, line3y));
 				}				
 			}
-			if(gradientModeEnabled){
-				// This fills the whole client rectangle, and Region clips it to the rounded shape.
-				// LinearGradientBrush throws ArgumentException when Width or Height is 0.
-				rect = new Rectangle(0, 0, this.Width, this.Height); 
-				lgb = new LinearGradientBrush(new Rectangle(0,0, this.Width, this.Height), this.topColor, this.bottomColor, this.gradientMode);
-				g.FillRectangle(lgb, rect);
-			}
+			bPen.Dispose();
+			bPen2.Dispose();
 		}
 
 		#region Component Designer generated code

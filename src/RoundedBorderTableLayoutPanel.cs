@@ -95,10 +95,10 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
     }
 
     protected override void OnPaint(PaintEventArgs e) {
-        base.OnPaint(e);
         Graphics g = e.Graphics;
 
         Pen p = new Pen(Color.Black);
+        p.Dispose();
         int h = this.Height;
         int w = this.Width;
         // The outline is traced top-left, down the left edge, along the bottom, up the right edge
@@ -176,16 +176,21 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
 
         // Rebuilt on every paint, so a resize is picked up next time. The corners outside the path
         // are neither painted nor clickable.
+        Region oldRegion = this.Region;
         this.Region = new Region(gpath);
+        gpath.Dispose();
+        if (oldRegion != null)
+            oldRegion.Dispose();
 
-        // Drawn after base.OnPaint, over the whole bounds. The Region trims it to the rounded
-        // shape.
+        // Drawn before base.OnPaint, over the whole bounds, so the cell borders and the Paint
+        // handlers come over it. The Region trims it to the rounded shape.
         if (gradientModeEnabled) {
             Rectangle rectangleBound = new Rectangle(0, 0, this.Width, this.Height);
             LinearGradientBrush lgb = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), topColor, bottomColor, gradientMode);
             g.FillRectangle(lgb, rectangleBound);
-            
+            lgb.Dispose();
         }
+        base.OnPaint(e);
     }
 
 }
