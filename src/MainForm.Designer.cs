@@ -261,6 +261,7 @@ namespace XenHealthMonitor
             this.panel_hosts.TopLine = false;
             this.panel_hosts.TopRightCircleRadius = 10;
             this.panel_hosts.TopRightRound = false;
+            this.panel_hosts.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_hosts_Paint);
             // 
             // label_hosts
             // 
