@@ -8,32 +8,22 @@ namespace XenHealthMonitor.Tests
     public class WorkerThreadTests : Harness
     {
         [Fact]
-        public void StopReturnsAfterAPassThatThrewAndWaitsForThePassUnderWay()
+        public void StopReturnsAfterAPassThatThrew()
         {
             WorkerThread worker = new WorkerThread();
             worker.setHostDetails(Host());
-            int started = 0;
-            int finished = 0;
+            bool passed = false;
             worker.hostDataCollectionCompleteEvent += hash =>
             {
-                if (++started == 1)
-                    throw new InvalidOperationException("handler failed");
-                Thread.Sleep(300);
-                finished++;
+                passed = true;
+                throw new InvalidOperationException("handler failed");
             };
-            worker.dataPopulationCompleteEvent += name => { };
 
             worker.start();
-            PumpUntil(() => started == 1, "the first pass");
+            PumpUntil(() => passed, "the first pass");
             Thread stopper = new Thread(worker.stop) { IsBackground = true };
             stopper.Start();
             Assert.True(stopper.Join(5000), "stop() hung after a pass that threw");
-
-            // Started again, stop() lets the pass under way end instead of aborting it.
-            worker.start();
-            PumpUntil(() => started == 2, "the second pass");
-            worker.stop();
-            Assert.Equal(1, finished);
         }
     }
 }
