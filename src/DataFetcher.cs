@@ -79,7 +79,7 @@ namespace XenHealthMonitor
 
             // Each metric group below has its own try, so one failing query leaves the others
             // filled. Fields that are never reached keep their defaults, mostly 0.
-            HostGeneralInfo hghi = new HostGeneralInfo();
+            HostGeneralInfo hgi = new HostGeneralInfo();
             HostPerformanceMetrics hpm = new HostPerformanceMetrics();
             HostMetrics hm = new HostMetrics();
             Hashtable htHostVM = new Hashtable();
@@ -88,19 +88,17 @@ namespace XenHealthMonitor
                 sessionRef = establishConnection(hostParameters);
                 List<XenAPI.XenRef<XenAPI.Host>> hosts = XenAPI.Host.get_all(sessionRef);
                 XenAPI.Host hostRecord = null;
-                // Every host in the list writes into the same hghi and hpm, so with several hosts
+                // Every host in the list writes into the same hgi and hpm, so with several hosts
                 // the result reflects the last one listed.
                 foreach (XenAPI.XenRef<XenAPI.Host> xenhost in hosts)
                 {
                     try
                     {
                         hostRecord = XenAPI.Host.get_record(sessionRef, xenhost);
-                        hghi.HOSTNAME = hostRecord.name_label;
-                        hghi.UUID = hostRecord.uuid;
-                        hghi.IP = hostRecord.address;
-                        Dictionary<string, string> temp = null;
-                        temp = hostRecord.software_version;
-                        hghi.VERSION = temp["product_version_text"];
+                        hgi.HOSTNAME = hostRecord.name_label;
+                        hgi.UUID = hostRecord.uuid;
+                        hgi.IP = hostRecord.address;
+                        hgi.VERSION = hostRecord.software_version["product_version_text"];
                     }
                     catch (Exception exp)
                     {
@@ -122,7 +120,7 @@ namespace XenHealthMonitor
                                 htHostVM[vmObj.uuid] = vmObj.name_label;
                             }
                         }
-                        hghi.VMCOUNT = vmCount;
+                        hgi.VMCOUNT = vmCount;
                         hm.VMDETAILS = htHostVM;
                     }
                     catch (Exception exp)
@@ -141,7 +139,7 @@ namespace XenHealthMonitor
                             cpuusage = cpuusage + cpuObj.utilisation;
                             cpuCount++;
                         }
-                        hghi.CPUCOUNT = cpuCount;
+                        hgi.CPUCOUNT = cpuCount;
                         // Per-CPU utilisation is averaged. For example, 4 CPUs at 0.5 each give
                         // 50.0.
                         hpm.CPUUSAGE = Math.Round(cpuusage / cpuCount * 100, 1);
@@ -177,8 +175,8 @@ namespace XenHealthMonitor
                             XenAPI.PIF pifObj = XenAPI.PIF.get_record(sessionRef, pifRef);
                             XenAPI.XenRef<XenAPI.PIF_metrics> pifMetricRef = pifObj.metrics;
                             XenAPI.PIF_metrics pifMetObj = XenAPI.PIF_metrics.get_record(sessionRef, pifMetricRef);
-                            ntwReadSpeed = ntwReadSpeed + (double)pifMetObj.io_read_kbs;
-                            ntwWriteSpeed = ntwWriteSpeed + (double)pifMetObj.io_write_kbs;
+                            ntwReadSpeed = ntwReadSpeed + pifMetObj.io_read_kbs;
+                            ntwWriteSpeed = ntwWriteSpeed + pifMetObj.io_write_kbs;
                             interfaceCount++;
                         }
                         // Kilobytes per second summed over all physical interfaces, then divided
@@ -192,7 +190,7 @@ namespace XenHealthMonitor
                     {
 
                     }
-                    hm.HOSTGENERAlDATA = hghi;
+                    hm.HOSTGENERALDATA = hgi;
                     hm.HOSTPERFORMANCEDATA = hpm;
                 }
             }
@@ -210,7 +208,7 @@ namespace XenHealthMonitor
         public VMMetrics getVMData(String UUID, HostDetails hostParameters)
         {
 
-            VMGeneralInfo vmghi = new VMGeneralInfo();
+            VMGeneralInfo vmgi = new VMGeneralInfo();
             VMPerformanceMetrics vmpm = new VMPerformanceMetrics();
             VMMetrics vmmet = new VMMetrics();
             sessionRef = establishConnection(hostParameters);
@@ -233,9 +231,9 @@ namespace XenHealthMonitor
                     // A template or control-domain uuid yields empty data.
                     if (!vmRecord.is_a_template && !vmRecord.is_control_domain)
                     {
-                        vmghi.VMNAME = vmRecord.name_label;
-                        vmghi.STATUS = vmRecord.power_state + "";
-                        vmghi.CPUCOUNT = vmRecord.VCPUs_at_startup;
+                        vmgi.VMNAME = vmRecord.name_label;
+                        vmgi.STATUS = vmRecord.power_state + "";
+                        vmgi.CPUCOUNT = vmRecord.VCPUs_at_startup;
                         XenAPI.XenRef<XenAPI.VM_guest_metrics> vmguestRef = null;
                         XenAPI.VM_guest_metrics vmguestRecord = null;
                         try
@@ -246,16 +244,13 @@ namespace XenHealthMonitor
                             vmguestRef = vmRecord.guest_metrics;
                             vmguestRecord = XenAPI.VM_guest_metrics.get_record(sessionRef, vmguestRef);
 
-                            Dictionary<string, string> temp = null;
-                            temp = vmguestRecord.os_version;
-                            vmghi.OSNAME = temp["name"];
+                            vmgi.OSNAME = vmguestRecord.os_version["name"];
                             /* Get the Total Memory */
                             vmpm.TOTALMEMORY = vmRecord.memory_target / 1024 / 1024;
 
                             // memory_target above is the fallback total. A "total" reported by the
                             // guest replaces it.
-                            Dictionary<string, string> memoryHash = null;
-                            memoryHash = vmguestRecord.memory;
+                            Dictionary<string, string> memoryHash = vmguestRecord.memory;
                             if (memoryHash.Count == 0)
                             {
                                 vmpm.MEMORYUSAGE = 0;
@@ -286,7 +281,7 @@ namespace XenHealthMonitor
 
                         catch (Exception exp)
                         {
-                            vmghi.OSNAME = "";
+                            vmgi.OSNAME = "";
                             vmmet.ISXENSERVERTOOLSINSTALLED = false;
                         }
                         try
@@ -295,19 +290,18 @@ namespace XenHealthMonitor
                             XenAPI.VM_metrics vmMetricsRecord = XenAPI.VM_metrics.get_record(sessionRef, vmMetricsRef);
 
 
-                            Dictionary<long, double> cpuHasH = null;
-                            cpuHasH = vmMetricsRecord.VCPUs_utilisation;
-                            double cpuuUsage = 0;
-                            int cpuCount = cpuHasH.Count;
-                            foreach (KeyValuePair<long, double> kv in cpuHasH)
+                            Dictionary<long, double> cpuUtilisation = vmMetricsRecord.VCPUs_utilisation;
+                            double cpuUsage = 0;
+                            int cpuCount = cpuUtilisation.Count;
+                            foreach (KeyValuePair<long, double> kv in cpuUtilisation)
                             {
-                                cpuuUsage = cpuuUsage + kv.Value;
+                                cpuUsage = cpuUsage + kv.Value;
                             }
                             // Per-VCPU fractions are averaged. For example, 0.3 and 0.5 give 40.0. A
                             // halted VM reports no VCPUs and keeps 0.
                             if (cpuCount > 0)
-                                cpuuUsage = cpuuUsage / cpuCount;
-                            vmpm.CPUUSAGE = Math.Round(cpuuUsage * 100, 1);
+                                cpuUsage = cpuUsage / cpuCount;
+                            vmpm.CPUUSAGE = Math.Round(cpuUsage * 100, 1);
 
                         }
                         catch (Exception exp)
@@ -344,23 +338,23 @@ namespace XenHealthMonitor
                         try
                         {
                             List<XenAPI.XenRef<XenAPI.VBD>> vbds = vmRecord.VBDs;
-                            double disKReadSpeed = 0;
-                            double disKWriteSpeed = 0;
+                            double diskReadSpeed = 0;
+                            double diskWriteSpeed = 0;
                             foreach (XenAPI.XenRef<XenAPI.VBD> vbdRef in vbds)
                             {
-                                XenAPI.VBD vbddObj = XenAPI.VBD.get_record(sessionRef, vbdRef);
-                                XenAPI.XenRef<XenAPI.VBD_metrics> vbdmetricRef= vbddObj.metrics;
+                                XenAPI.VBD vbdObj = XenAPI.VBD.get_record(sessionRef, vbdRef);
+                                XenAPI.XenRef<XenAPI.VBD_metrics> vbdmetricRef= vbdObj.metrics;
                                 XenAPI.VBD_metrics vbdmetricObj = XenAPI.VBD_metrics.get_record(sessionRef, vbdmetricRef);
-                                XenAPI.XenRef<XenAPI.VDI> vdiRef = vbddObj.VDI;
+                                XenAPI.XenRef<XenAPI.VDI> vdiRef = vbdObj.VDI;
                                 XenAPI.VDI vdiObj = XenAPI.VDI.get_record(sessionRef, vdiRef);
                                 if (!vdiObj.read_only)//Getting only writable value
                                 {
-                                    disKReadSpeed = disKReadSpeed + vbdmetricObj.io_read_kbs;
-                                    disKWriteSpeed = disKWriteSpeed + vbdmetricObj.io_write_kbs;
+                                    diskReadSpeed = diskReadSpeed + vbdmetricObj.io_read_kbs;
+                                    diskWriteSpeed = diskWriteSpeed + vbdmetricObj.io_write_kbs;
                                 }
                             }
-                            vmpm.DISKREAD = Math.Round(disKReadSpeed / 8, 2);
-                            vmpm.DISKWRITE = Math.Round(disKWriteSpeed / 8, 2);
+                            vmpm.DISKREAD = Math.Round(diskReadSpeed / 8, 2);
+                            vmpm.DISKWRITE = Math.Round(diskWriteSpeed / 8, 2);
 
                         }
                         catch (Exception exp)
@@ -376,7 +370,7 @@ namespace XenHealthMonitor
                 closeConnection();
             }
 
-            vmmet.VMGENERALDATA = vmghi;
+            vmmet.VMGENERALDATA = vmgi;
             vmmet.VMPERFORMANCEDATA = vmpm;
 
             return vmmet;

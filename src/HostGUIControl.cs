@@ -257,7 +257,7 @@ namespace XenHealthMonitor
             foreach (DictionaryEntry entry in hostconsolidateddata)
             {
                 HostMetrics temp = (HostMetrics)entry.Value;
-                HostGeneralInfo generaldata = temp.HOSTGENERAlDATA;
+                HostGeneralInfo generaldata = temp.HOSTGENERALDATA;
                 HostPerformanceMetrics performancedata = temp.HOSTPERFORMANCEDATA;
                 if (!(generaldata == null || performancedata == null))
                 {

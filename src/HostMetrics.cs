@@ -12,7 +12,7 @@ namespace XenHealthMonitor
         HostPerformanceMetrics hostPerformanceData = null;
         Hashtable vmDetails = null;
 
-        public HostGeneralInfo HOSTGENERAlDATA
+        public HostGeneralInfo HOSTGENERALDATA
         {
             set { this.hostGeneralData = value; }
             get { return this.hostGeneralData; }

@@ -141,9 +141,9 @@ namespace XenHealthMonitor
                     HostDetails hostDetails = (HostDetails)metrices.Key;
                     // Hosts without general data get no node, so they are neither shown nor
                     // counted towards the two-host limit in pictureBox_settings_Click.
-                    if (hostMetrics.HOSTGENERAlDATA != null)
+                    if (hostMetrics.HOSTGENERALDATA != null)
                     {
-                        String hostName         = hostMetrics.HOSTGENERAlDATA.HOSTNAME;
+                        String hostName         = hostMetrics.HOSTGENERALDATA.HOSTNAME;
                         vmList                  = hostMetrics.VMDETAILS;
                         #region Adding Hosts to Treeview
                         node                    = treeView1.Nodes.Add(hostName);

@@ -25,7 +25,7 @@ namespace XenHealthMonitor.Tests
         public void HostFiguresAreMeansAndSumsOfWhatTheHostReports()
         {
             HostMetrics metrics = fetcher.getHostData(Host());
-            HostGeneralInfo general = metrics.HOSTGENERAlDATA;
+            HostGeneralInfo general = metrics.HOSTGENERALDATA;
             HostPerformanceMetrics performance = metrics.HOSTPERFORMANCEDATA;
 
             Assert.Equal("xenhost1", general.HOSTNAME);
@@ -45,7 +45,7 @@ namespace XenHealthMonitor.Tests
             // VMs that share a name are all counted and listed.
             File.WriteAllText(poolFile, File.ReadAllText(poolFile).Replace("\"backup\"", "\"web-server\""));
             metrics = fetcher.getHostData(Host());
-            Assert.Equal(3, metrics.HOSTGENERAlDATA.VMCOUNT);
+            Assert.Equal(3, metrics.HOSTGENERALDATA.VMCOUNT);
             Assert.Equal(new[] { "appliance", "web-server", "web-server" }, metrics.VMDETAILS.Values.Cast<string>().OrderBy(name => name));
         }
 
@@ -54,8 +54,8 @@ namespace XenHealthMonitor.Tests
         {
             string uuid = Uuid("web-server");
             fetcher.closeConnection();
-            Assert.Null(fetcher.getHostData(Host(password: "wrong")).HOSTGENERAlDATA);
-            Assert.Equal("xenhost1", fetcher.getHostData(Host()).HOSTGENERAlDATA.HOSTNAME);
+            Assert.Null(fetcher.getHostData(Host(password: "wrong")).HOSTGENERALDATA);
+            Assert.Equal("xenhost1", fetcher.getHostData(Host()).HOSTGENERALDATA.HOSTNAME);
 
             fetcher.closeConnection();
             Assert.Null(fetcher.getVMData(uuid, Host(password: "wrong")).VMGENERALDATA.STATUS);
