@@ -14,15 +14,15 @@ namespace XenHealthMonitor
         public event startTreeViewPopulation treeViewPopulationStartEvent;
 
         private Thread populateTreeViewThread = null;
-        private Hashtable hList = null;
+        private Hashtable hostList = null;
 
         public TreeViewPopulationThread()
         {
         }
 
-        public void setHostList(Hashtable hL)
+        public void setHostList(Hashtable hostList)
         {
-            hList = hL;
+            this.hostList = hostList;
         }
 
         /**
@@ -42,7 +42,7 @@ namespace XenHealthMonitor
         /// </summary>
         public void start()
         {
-            populateTreeViewThread = new Thread(new ThreadStart(executeTask)); ;
+            populateTreeViewThread = new Thread(new ThreadStart(executeTask));
             populateTreeViewThread.Start();
         }
 
@@ -75,21 +75,21 @@ namespace XenHealthMonitor
 
                 // Hosts are processed one at a time, in Hashtable key order, which need not match
                 // insertion order.
-                foreach (string key in hList.Keys)
+                foreach (string key in hostList.Keys)
                 {
 
-                    HostDetails hd = ((HostDetails)hList[key]);
+                    HostDetails hostDetails = ((HostDetails)hostList[key]);
                     // Both events are raised on this worker thread; a form handler must marshal to
                     // the GUI thread.
-                    dataPopulationStartEvent(hd.HOSTNAME);
+                    dataPopulationStartEvent(hostDetails.HOSTNAME);
                     
                     /***************
-                     * create hostmetricslist for the given host.
+                     * create host metrics for the given host.
                      * **************/
 
                     Hashtable hMetricsHash = new Hashtable();
-                    HostMetrics hostMetricsList = DataFetcher.getInstance().getHostData(hd);
-                    hMetricsHash.Add(hd, hostMetricsList);
+                    HostMetrics hostMetrics = DataFetcher.getInstance().getHostData(hostDetails);
+                    hMetricsHash.Add(hostDetails, hostMetrics);
 
                     // Closed before the GUI is notified and before the next host is fetched.
                     DataFetcher.getInstance().closeConnection();

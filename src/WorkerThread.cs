@@ -12,7 +12,7 @@ namespace XenHealthMonitor
     class WorkerThread
     {
         string uuid = null;
-        HostDetails hDetails = null;
+        HostDetails hostDetails = null;
         System.Threading.Thread poller = null;
         bool running = false;
         bool isTaskCompleted = false;
@@ -28,9 +28,9 @@ namespace XenHealthMonitor
             this.uuid = id;
         }
 
-        public void setHostDetails(HostDetails hdtl)
+        public void setHostDetails(HostDetails hostDetails)
         {
-            this.hDetails = hdtl;
+            this.hostDetails = hostDetails;
         }
 
         /* Started a thread to collect host or vm data and update at the specified frequency */
@@ -104,19 +104,19 @@ namespace XenHealthMonitor
                         // check, so subscribe before start().
                         if (uuid == null)
                         {
-                            HostMetrics hma = DataFetcher.getInstance().getHostData(hDetails);
-                            Hashtable hashHm = new Hashtable();
+                            HostMetrics hostMetrics = DataFetcher.getInstance().getHostData(hostDetails);
+                            Hashtable hostHash = new Hashtable();
                             // The results are keyed by the HostDetails instance itself.
-                            hashHm.Add(hDetails, hma);
-                            hostDataCollectionCompleteEvent(hashHm);
-                            dataPopulationCompleteEvent(hDetails.HOSTNAME);
+                            hostHash.Add(hostDetails, hostMetrics);
+                            hostDataCollectionCompleteEvent(hostHash);
+                            dataPopulationCompleteEvent(hostDetails.HOSTNAME);
                         }
                         else
                         {
-                            VMMetrics vma = DataFetcher.getInstance().getVMData(uuid, hDetails);
-                            Hashtable hashVm = new Hashtable();
-                            hashVm.Add(hDetails, vma);
-                            vmDataCollectionCompleteEvent(hashVm);
+                            VMMetrics vmMetrics = DataFetcher.getInstance().getVMData(uuid, hostDetails);
+                            Hashtable vmHash = new Hashtable();
+                            vmHash.Add(hostDetails, vmMetrics);
+                            vmDataCollectionCompleteEvent(vmHash);
                         }
                         // The timer restarts after the fetch, so each 30 seconds is counted from
                         // the end of a collection. A slow fetch therefore lengthens the period.
