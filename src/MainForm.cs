@@ -16,8 +16,8 @@ namespace XenHealthMonitor
     {
         #region member variables
         private IContainer components = null;
-        private WorkerThread wrkrThrd = null;
-        private TreeViewPopulationThread pplnThrd = null;
+        private WorkerThread workerThread = null;
+        private TreeViewPopulationThread populationThread = null;
         /// <summary>
         /// This is the number of population callbacks still to come.
         /// </summary>
@@ -62,15 +62,15 @@ namespace XenHealthMonitor
             panel_bottom.Controls.SetChildIndex(downloadLinkPanel1, 0);
             #endregion
 
-            wrkrThrd  = new WorkerThread();
-            pplnThrd = new TreeViewPopulationThread();
+            workerThread  = new WorkerThread();
+            populationThread = new TreeViewPopulationThread();
             #region Creating and Registering delgate with Thread
             // Handlers are attached here, before MainForm_Shown starts either thread.
-            wrkrThrd.hostDataCollectionCompleteEvent    += new WorkerThread.HostDataCollectionCompleted(hostGUIControl1.hostData_collectionCompleted);
-            wrkrThrd.vmDataCollectionCompleteEvent      += new WorkerThread.VMDataCollectionCompleted(vmguiControl1.VMData_collectionCompleted);
-            wrkrThrd.dataPopulationCompleteEvent        += new WorkerThread.dataPopulationCompleted(dataCollection_Completed);
-            pplnThrd.dataPopulationStartEvent           += new TreeViewPopulationThread.dataPopulationStarted(dataCollection_Started);
-            pplnThrd.treeViewPopulationStartEvent       += new TreeViewPopulationThread.startTreeViewPopulation(treeViewPopulation_started);
+            workerThread.hostDataCollectionCompleteEvent    += new WorkerThread.HostDataCollectionCompleted(hostGUIControl1.hostData_collectionCompleted);
+            workerThread.vmDataCollectionCompleteEvent      += new WorkerThread.VMDataCollectionCompleted(vmguiControl1.VMData_collectionCompleted);
+            workerThread.dataPopulationCompleteEvent        += new WorkerThread.dataPopulationCompleted(dataCollection_Completed);
+            populationThread.dataPopulationStartEvent       += new TreeViewPopulationThread.dataPopulationStarted(dataCollection_Started);
+            populationThread.treeViewPopulationStartEvent   += new TreeViewPopulationThread.startTreeViewPopulation(treeViewPopulation_started);
             #endregion
         }
         #endregion 
@@ -113,8 +113,8 @@ namespace XenHealthMonitor
             // arrived.
             count = hostList.Count;
             #region to Populate the host and VM in the Treeview
-            pplnThrd.setHostList (hostList);
-            pplnThrd.start();
+            populationThread.setHostList (hostList);
+            populationThread.start();
             #endregion
         }
         
@@ -135,10 +135,10 @@ namespace XenHealthMonitor
                 // sender carries the Hashtable passed through treeViewPopulation_started, keyed by
                 // HostDetails with HostMetrics values.
                 Hashtable metrics           = (Hashtable)sender;
-                foreach (DictionaryEntry metrices in metrics)
+                foreach (DictionaryEntry entry in metrics)
                 {
-                    HostMetrics hostMetrics =(HostMetrics) metrices.Value;
-                    HostDetails hostDetails = (HostDetails)metrices.Key;
+                    HostMetrics hostMetrics =(HostMetrics) entry.Value;
+                    HostDetails hostDetails = (HostDetails)entry.Key;
                     // Hosts without general data get no node, so they are neither shown nor
                     // counted towards the two-host limit in pictureBox_settings_Click.
                     if (hostMetrics.HOSTGENERALDATA != null)
@@ -173,7 +173,7 @@ namespace XenHealthMonitor
                         treeView1.SelectedNode = node;
                         treeView1.SelectedNode.ExpandAll();
                     }
-                    pplnThrd.stop();
+                    populationThread.stop();
                 }
                 #endregion
                 // Refresh is enabled again as soon as any batch has arrived.
@@ -233,15 +233,15 @@ namespace XenHealthMonitor
                     Constants.ispopulated = false;
                     // The worker is stopped before it is re-pointed, so at most one collection
                     // feeds the detail panes.
-                    if (wrkrThrd.isAlive())
+                    if (workerThread.isAlive())
                     {
-                        wrkrThrd.stop();
+                        workerThread.stop();
                     }
                     // On a VM row the UUID is the row's tag and the host comes from the parent
                     // row. On a host row vMUuid stays null when passed to the worker.
                     if (currentNode.Tag is String)
                     {
-                        vMUuid     = (String)currentNode.Tag.ToString();
+                        vMUuid     = currentNode.Tag.ToString();
                         TreeNode p = currentNode.Parent;
                         hostDetails = (HostDetails)p.Tag;
                         // hostGUIControl1 and vmguiControl1 both fill panel_guicontrols, so index
@@ -253,9 +253,9 @@ namespace XenHealthMonitor
                         hostDetails = (HostDetails)currentNode.Tag;
                         panel_guicontrols.Controls.SetChildIndex(hostGUIControl1, 0);
                     }
-                    wrkrThrd.setVMUuid(vMUuid);
-                    wrkrThrd.setHostDetails(hostDetails);
-                    wrkrThrd.start();
+                    workerThread.setVMUuid(vMUuid);
+                    workerThread.setHostDetails(hostDetails);
+                    workerThread.start();
                 }
             }
             catch (Exception) { }
@@ -360,32 +360,31 @@ namespace XenHealthMonitor
                 // Rows without a tag are drawn as plain white text.
                 if (t_node.Tag == null)
                 {
-                    graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, Brushes.White, (RectangleF)e.Bounds);
+                    graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, Brushes.White, e.Bounds);
                 }
                 #region Host Tree Node
                 if (t_node.Tag is HostDetails)
                 {
-                    Rectangle rect_toggle     = new Rectangle(new Point(152, e.Bounds.Y + 3), new Size(15, 15));
                     // The x is absolute rather than an offset from e.Bounds.X, so the close icon
                     // sits in the same column for every host. treeView1_NodeMouseClick tests
                     // clicks against this area.
-                    Rectangle rect_1          = new Rectangle(new Point(168, e.Bounds.Y + 2), new Size(14, 14));
-                    Rectangle rect_3          = new Rectangle(new Point(e.Bounds.X + 25, e.Bounds.Y + 1), new Size(e.Bounds.Width - 20, e.Bounds.Height));
+                    Rectangle rect_close      = new Rectangle(new Point(168, e.Bounds.Y + 2), new Size(14, 14));
+                    Rectangle rect_text       = new Rectangle(new Point(e.Bounds.X + 25, e.Bounds.Y + 1), new Size(e.Bounds.Width - 20, e.Bounds.Height));
                     if (e.Node.IsSelected)
                     {
                         Font fnt_bold         = new Font(e.Node.TreeView.Font, FontStyle.Bold);
                         graphics.FillRectangle(brushFore, e.Bounds);
-                        graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, (RectangleF)rect_3);
+                        graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, rect_text);
                         fnt_bold.Dispose();
                     }
                     else
                     {
                         graphics.FillRectangle(brushBack, e.Bounds);
-                        graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, solidbrush, (RectangleF)rect_3);
+                        graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, solidbrush, rect_text);
                     }
                     Rectangle rect_ser         = new Rectangle(new Point(e.Bounds.X + 10, e.Bounds.Y + 1), new Size(12, 16));
                     graphics.DrawImage(Resources.server1_icon, rect_ser);
-                    graphics.DrawImage(Resources.close_icon1, rect_1);
+                    graphics.DrawImage(Resources.close_icon1, rect_close);
                 }
                     #endregion
                 #region VM Tree Node
@@ -397,13 +396,13 @@ namespace XenHealthMonitor
                     {
                         graphics.FillRectangle(brushFore, e.Bounds);
                         Font fnt_bold       = new Font(e.Node.TreeView.Font, FontStyle.Bold);
-                        graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, (Single)(rectangle.X + 40), (Single)(rectangle.Y + 1));
+                        graphics.DrawString(e.Node.Text, fnt_bold, brushWhite, rectangle.X + 40, rectangle.Y + 1);
                         fnt_bold.Dispose();
                     }
                     else
                     {
                         graphics.FillRectangle(brushBack, e.Bounds);
-                        graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, solidbrush, (Single)(rectangle.X + 40), (Single)(rectangle.Y + 1));
+                        graphics.DrawString(e.Node.Text, e.Node.TreeView.Font, solidbrush, rectangle.X + 40, rectangle.Y + 1);
                     }
                     // Hosts put their icon at X+10 and text at X+25, while VMs use X+28 and X+40,
                     // so VMs appear indented under their host.
@@ -460,7 +459,7 @@ namespace XenHealthMonitor
                                 // row is gone.
                                 TreeNode node                 = e.Node;
                                 HostDetails hostDetails       = (HostDetails)node.Tag;
-                                String hostname               = hostDetails.HOSTNAME.ToString();
+                                String hostname               = hostDetails.HOSTNAME;
                                 GeneralUtil.hostList.Remove(hostname);
                                 node.Remove();
                                 
@@ -472,7 +471,7 @@ namespace XenHealthMonitor
                                 {
                                     hostGUIControl1.clearHostData();
                                     vmguiControl1.clearVMData();
-                                    wrkrThrd.stop();
+                                    workerThread.stop();
                                     panel_loadingpanel.Controls.SetChildIndex(loadingPanel1, 0);
                                     Settings settingsForm      = new Settings();
                                     settingsForm.ShowDialog();
@@ -486,8 +485,8 @@ namespace XenHealthMonitor
                                     Hashtable hostList         = GeneralUtil.getHostList();
                                     // count is reset before the start, as in MainForm_Shown.
                                     count                      = hostList.Count ;
-                                    pplnThrd.setHostList (hostList);
-                                    pplnThrd.start();
+                                    populationThread.setHostList (hostList);
+                                    populationThread.start();
                                 }
                                 else if (treeView1.Nodes.Count == 1)
                                 {
@@ -537,8 +536,8 @@ namespace XenHealthMonitor
                     case 0xf060:
                         this.Close();
                         Application.Exit();
-                        wrkrThrd.stop();
-                        pplnThrd.stop();
+                        workerThread.stop();
+                        populationThread.stop();
                         break;
                     case 0xf030:
                         {
@@ -601,8 +600,8 @@ namespace XenHealthMonitor
         {
             Application.Exit();
             Close();
-            wrkrThrd.stop();
-            pplnThrd.stop();
+            workerThread.stop();
+            populationThread.stop();
         }
 
         /// <summary>
@@ -735,23 +734,23 @@ namespace XenHealthMonitor
         {
             pictureBox_refresh.Enabled = false;
             // Only one of the two threads is stopped, and the population thread takes precedence.
-            if (pplnThrd.isPopulateTreeViewThreadAlive())
+            if (populationThread.isPopulateTreeViewThreadAlive())
             {
-                pplnThrd.stop();
+                populationThread.stop();
             }
-            else if (wrkrThrd.isAlive())
+            else if (workerThread.isAlive())
             {
-                wrkrThrd.stop ();
+                workerThread.stop ();
             }
             // The tree is cleared and repopulated from the full saved list. Resetting count makes
             // the last callback select and expand a host again.
             treeView1.Nodes.Clear();
             Hashtable hostList         = GeneralUtil.getHostList();
-            pplnThrd.setHostList (hostList);
+            populationThread.setHostList (hostList);
             count                      = hostList.Count;
             hostGUIControl1.clearHostData();
             vmguiControl1.clearVMData ();
-            pplnThrd.start();
+            populationThread.start();
         }
 
         /// <summary>
@@ -817,12 +816,12 @@ namespace XenHealthMonitor
                 GeneralUtil.writeToFile(GeneralUtil.hostList);
                 panel_loadingpanel.Controls.SetChildIndex(tableLayoutPanel_loadingpanel, 0);
                 // The worker is stopped before population restarts.
-                wrkrThrd.stop();
+                workerThread.stop();
                 // Only the new hosts go to the population thread, so existing rows stay and the
                 // new ones are appended. count follows the size of the new batch.
-                pplnThrd.setHostList(newhosts);
+                populationThread.setHostList(newhosts);
                 count                  = newhosts.Count;
-                pplnThrd.start();
+                populationThread.start();
             }
         }
 
@@ -944,7 +943,7 @@ namespace XenHealthMonitor
         {
             // 0x0112 is WM_SYSCOMMAND and 61488 is 0xF030, SC_MAXIMIZE. Swallowing it keeps the
             // fixed layout at its normal size.
-            if (m.Msg == (int)0x0112 && ((int)m.WParam == 61488))
+            if (m.Msg == 0x0112 && ((int)m.WParam == 61488))
             {   // block maximize and keep the normal size
                 this.WindowState = FormWindowState.Normal;
                 return;

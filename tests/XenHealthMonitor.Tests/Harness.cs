@@ -63,8 +63,8 @@ namespace XenHealthMonitor.Tests
             {
                 if (form is MainForm)
                 {
-                    Field<WorkerThread>(form, "wrkrThrd").stop();
-                    Field<TreeViewPopulationThread>(form, "pplnThrd").stop();
+                    Field<WorkerThread>(form, "workerThread").stop();
+                    Field<TreeViewPopulationThread>(form, "populationThread").stop();
                 }
                 form.Dispose();
             }
