@@ -228,32 +228,31 @@ namespace XenHealthMonitor {
 			int _height = this.Height-1;
 			int _width = this.Width-1;
 
-			// The left edge runs from TopLeftPoint to LowerLeftPoint, the bottom from
-			// LowerRightPoint to UpperRightPoint, the right from TopRightPoint to line2, and the
-			// top from UpperLeftPoint to line3.
-			int TopLeftPointX = 0;
-			int TopLeftPointY = 0;
+			// Each edge runs from its start point to its end point, counter-clockwise: left,
+			// bottom, right, top.
+			int leftStartX = 0;
+			int leftStartY = 0;
 
-			int LowerLeftPointX = 0;
-			int LowerLeftPointY = _height;
+			int leftEndX = 0;
+			int leftEndY = _height;
 
-			int LowerRightPointX = 0;
-			int LowerRightPointY = _height;
+			int bottomStartX = 0;
+			int bottomStartY = _height;
 
-			int UpperRightPointX = _width;
-			int UpperRightPointY = _height;
+			int bottomEndX = _width;
+			int bottomEndY = _height;
 
-			int TopRightPointX = _width;
-			int TopRightPointY = _height;
+			int rightStartX = _width;
+			int rightStartY = _height;
 
-			int line2x = _width;
-			int line2y = 0;
+			int rightEndX = _width;
+			int rightEndY = 0;
 
-			int UpperLeftPointX = _width;
-			int UpperLeftPointY = 0;
+			int topStartX = _width;
+			int topStartY = 0;
 
-			int line3x = 0;
-			int line3y = 0;
+			int topEndX = 0;
+			int topEndY = 0;
 
 			LinearGradientBrush lgb;
 			Rectangle rect;
@@ -262,23 +261,23 @@ namespace XenHealthMonitor {
 			// A rounded corner shortens both edges that meet it by its radius, so they end where
 			// the arc does. With radius 10 and _height 99, the left edge runs from y 10 to y 89.
 			if(topLeftRound){
-				TopLeftPointY = topLeftCircleRadius;
-				line3x = topLeftCircleRadius;
+				leftStartY = topLeftCircleRadius;
+				topEndX = topLeftCircleRadius;
 			}
 			
 			if(bottomLeftRound){
-				LowerLeftPointY = _height - bottomLeftCircleRadius;
-				LowerRightPointX = bottomLeftCircleRadius;
+				leftEndY = _height - bottomLeftCircleRadius;
+				bottomStartX = bottomLeftCircleRadius;
 			}
 
 			if(bottomRightRound){
-				UpperRightPointX = _width - bottomRightCircleRadius;
-				TopRightPointY = _height - bottomRightCircleRadius;
+				bottomEndX = _width - bottomRightCircleRadius;
+				rightStartY = _height - bottomRightCircleRadius;
 			}
 
 			if(topRightRound){
-				line2y = topRightCircleRadius;
-				UpperLeftPointX = _width - topRightCircleRadius;
+				rightEndY = topRightCircleRadius;
+				topStartX = _width - topRightCircleRadius;
 			}
 			
 			// Segments are added counter-clockwise (negative sweeps), starting at the top left.
@@ -290,7 +289,7 @@ namespace XenHealthMonitor {
 			// A false line flag does not open the region. The next segment, or CloseFigure, still
 			// bridges the gap with a straight line; the flag only drops that edge from the border.
 			if(leftline){
-				CornerPath.AddLine(new Point(TopLeftPointX, TopLeftPointY), new Point(LowerLeftPointX, LowerLeftPointY));
+				CornerPath.AddLine(new Point(leftStartX, leftStartY), new Point(leftEndX, leftEndY));
 			}
 			if(bottomLeftRound){
 				CornerPath.AddArc(new Rectangle(0, _height-bottomLeftCircleRadius*2, bottomLeftCircleRadius * 2, bottomLeftCircleRadius * 2), 180, -90);
@@ -298,19 +297,19 @@ namespace XenHealthMonitor {
 			if(bottomline){
 				// The +1 puts the bottom edge at y = Height, one pixel below where the arcs end.
 				// The right edge is moved out to x = Width the same way.
-				CornerPath.AddLine(new Point(LowerRightPointX, LowerRightPointY+1), new Point(UpperRightPointX, UpperRightPointY+1));
+				CornerPath.AddLine(new Point(bottomStartX, bottomStartY+1), new Point(bottomEndX, bottomEndY+1));
 			}
 			if(bottomRightRound){
 				CornerPath.AddArc(new Rectangle(_width-bottomRightCircleRadius*2, _height-bottomRightCircleRadius*2, bottomRightCircleRadius*2, bottomRightCircleRadius * 2), 90, -90);
 			}
 			if(rightline){
-				CornerPath.AddLine(new Point(TopRightPointX+1, TopRightPointY), new Point(line2x+1, line2y));
+				CornerPath.AddLine(new Point(rightStartX+1, rightStartY), new Point(rightEndX+1, rightEndY));
 			}
 			if(topRightRound){
 				CornerPath.AddArc(_width-topRightCircleRadius*2 , 0, topRightCircleRadius * 2, topRightCircleRadius * 2, 0, -90);
 			}
 			if(topline){
-				CornerPath.AddLine(new Point(UpperLeftPointX, UpperLeftPointY), new Point(line3x, line3y));				
+				CornerPath.AddLine(new Point(topStartX, topStartY), new Point(topEndX, topEndY));				
 			}
 			CornerPath.CloseFigure();
 			// Region limits both painting and mouse input to the path, so the area outside the
@@ -339,25 +338,25 @@ namespace XenHealthMonitor {
 					g.DrawArc(bPen2, new Rectangle(0,0,topLeftCircleRadius * 2, topLeftCircleRadius * 2), 270, -90);	
 				}
 				if(leftline){
-					g.DrawLine(bPen2, new Point(TopLeftPointX, TopLeftPointY), new Point(LowerLeftPointX, LowerLeftPointY));
+					g.DrawLine(bPen2, new Point(leftStartX, leftStartY), new Point(leftEndX, leftEndY));
 				}
 				if(bottomLeftRound){
 					g.DrawArc(bPen, new Rectangle(0, _height-bottomLeftCircleRadius*2, bottomLeftCircleRadius * 2, bottomLeftCircleRadius * 2), 180, -90);	
 				}
 				if(bottomline){
-					g.DrawLine(bPen, new Point(LowerRightPointX, LowerRightPointY+1), new Point(UpperRightPointX, UpperRightPointY+1));
+					g.DrawLine(bPen, new Point(bottomStartX, bottomStartY+1), new Point(bottomEndX, bottomEndY+1));
 				}
 				if(bottomRightRound){
 					g.DrawArc(bPen, new Rectangle(_width-bottomRightCircleRadius*2, _height-bottomRightCircleRadius*2, bottomRightCircleRadius*2, bottomRightCircleRadius * 2), 90, -90);	
 				}
 				if(rightline){
-					g.DrawLine(bPen, new Point(TopRightPointX+1, TopRightPointY), new Point(line2x+1, line2y));	
+					g.DrawLine(bPen, new Point(rightStartX+1, rightStartY), new Point(rightEndX+1, rightEndY));	
 				}
 				if(topRightRound){
 					g.DrawArc(bPen, _width-topRightCircleRadius*2, 0, topRightCircleRadius * 2, topRightCircleRadius * 2, 0, -90);	
 				}
 				if(topline){
-					g.DrawLine(bPen2, new Point(UpperLeftPointX, UpperLeftPointY), new Point(line3x, line3y));
+					g.DrawLine(bPen2, new Point(topStartX, topStartY), new Point(topEndX, topEndY));
 				}				
 			}
 			bPen.Dispose();

@@ -97,29 +97,27 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
     protected override void OnPaint(PaintEventArgs e) {
         Graphics g = e.Graphics;
 
-        Pen p = new Pen(Color.Black);
-        p.Dispose();
         int h = this.Height;
         int w = this.Width;
         // The outline is traced top-left, down the left edge, along the bottom, up the right edge
         // and back across the top. Each edge's end points default to the corners and are pulled in
         // by the radius when that corner is rounded.
-        int tlMX = 0;
-        int tlMY = 0;
-        int blMX = 0;
-        int blMY = this.Height;
-        int brMX = 0;
-        int brMY = this.Height;
-        int trMX = this.Width;
-        int trMY = this.Height;
-        int rightStartMX = this.Width;
-        int rightStartMY = this.Height;
-        int rightEndMX = this.Width;
-        int rightEndMY = 0;
-        int tl_trMX = this.Width;
-        int tl_trMY = 0;
-        int tlMXCopy = 0;
-        int tlMYCopy = 0;
+        int leftStartX = 0;
+        int leftStartY = 0;
+        int leftEndX = 0;
+        int leftEndY = this.Height;
+        int bottomStartX = 0;
+        int bottomStartY = this.Height;
+        int bottomEndX = this.Width;
+        int bottomEndY = this.Height;
+        int rightStartX = this.Width;
+        int rightStartY = this.Height;
+        int rightEndX = this.Width;
+        int rightEndY = 0;
+        int topStartX = this.Width;
+        int topStartY = 0;
+        int topEndX = 0;
+        int topEndY = 0;
 
         GraphicsPath gpath = new GraphicsPath();
 
@@ -127,20 +125,20 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
         // GraphicsPath joins consecutive segments with straight lines, and those close the gap to
         // the edges.
         if (this.topLeftRound) {
-            tlMY = topLeftCircleRadius;
-            tlMXCopy = topLeftCircleRadius;
+            leftStartY = topLeftCircleRadius;
+            topEndX = topLeftCircleRadius;
         }
         if (this.bottomLeftRound) {
-            blMY = h - bottomLeftCircleRadius;
-            brMX = bottomLeftCircleRadius;
+            leftEndY = h - bottomLeftCircleRadius;
+            bottomStartX = bottomLeftCircleRadius;
         }
         if (this.bottomRightRound) {
-            trMX = this.Width - bottomRightCircleRadius;
-            rightStartMY = this.Height - bottomRightCircleRadius;
+            bottomEndX = this.Width - bottomRightCircleRadius;
+            rightStartY = this.Height - bottomRightCircleRadius;
         }
         if (this.topRightRound) {
-            rightEndMY = topRightCircleRadius;
-            tl_trMX = this.Width - topRightCircleRadius;
+            rightEndY = topRightCircleRadius;
+            topStartX = this.Width - topRightCircleRadius;
 
         }
         /* Top left corner */
@@ -148,14 +146,14 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
             gpath.AddArc(new Rectangle(0, 0, topLeftCircleRadius, topLeftCircleRadius), -90, -90);
 
         /* Left Edge */
-        gpath.AddLine(new Point(tlMX, tlMY), new Point(blMX, blMY));
+        gpath.AddLine(new Point(leftStartX, leftStartY), new Point(leftEndX, leftEndY));
 
         /* Bottom left corner */
         if (this.bottomLeftRound)
             gpath.AddArc(new Rectangle(0, h - bottomLeftCircleRadius, bottomLeftCircleRadius, bottomLeftCircleRadius), 180, -90);
 
         /* Bottom Edge */
-        gpath.AddLine(new Point(brMX, brMY), new Point(trMX, trMY));
+        gpath.AddLine(new Point(bottomStartX, bottomStartY), new Point(bottomEndX, bottomEndY));
 
 
         /* Bottom right corner */
@@ -163,14 +161,14 @@ class RoundedBorderTableLayoutPanel : TableLayoutPanel  {
             gpath.AddArc(new Rectangle(w - bottomRightCircleRadius, h - bottomRightCircleRadius, bottomRightCircleRadius, bottomRightCircleRadius), -270, -90);
 
         /* Right Edge */
-        gpath.AddLine(new Point(rightStartMX, rightStartMY), new Point(rightEndMX, rightEndMY));
+        gpath.AddLine(new Point(rightStartX, rightStartY), new Point(rightEndX, rightEndY));
 
         /* Top right corner */
         if (this.topRightRound)
             gpath.AddArc(w - topRightCircleRadius, 0, topRightCircleRadius, topRightCircleRadius, 0, -90);
 
         /* Top Edge */
-        gpath.AddLine(new Point(tl_trMX, tl_trMY), new Point(tlMXCopy, tlMYCopy));
+        gpath.AddLine(new Point(topStartX, topStartY), new Point(topEndX, topEndY));
 
         gpath.CloseFigure();
 
