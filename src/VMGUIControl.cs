@@ -65,9 +65,9 @@ namespace XenHealthMonitor
         private HorizontalSplitterControl horizontalSplitterControl2;
         private RoundedBorderPanel roundedBorderPanel_memgraph;
         private PerformanceUsageGraphicControl performanceUsageGraphicControl2;
-        private RoundedBorderPanel roundedBorderPanel_memfree;
-        private RoundedBorderLabel label_freememres;
-        private RoundedBorderLabel label_freemem;
+        private RoundedBorderPanel roundedBorderPanel_memutilization;
+        private RoundedBorderLabel label_memutilizationres;
+        private RoundedBorderLabel label_memutilization;
         private RoundedBorderTableLayoutPanel roundedBorderTableLayoutPanel_ntwres;
         private HorizontalSplitterControl horizontalSplitterControl3;
         private RoundedBorderPanel roundedBorderPanel_tx;
@@ -148,9 +148,9 @@ namespace XenHealthMonitor
             this.horizontalSplitterControl2 = new XenHealthMonitor.HorizontalSplitterControl();
             this.roundedBorderPanel_memgraph = new XenHealthMonitor.RoundedBorderPanel();
             this.performanceUsageGraphicControl2 = new XenHealthMonitor.PerformanceUsageGraphicControl();
-            this.roundedBorderPanel_memfree = new XenHealthMonitor.RoundedBorderPanel();
-            this.label_freememres = new XenHealthMonitor.RoundedBorderLabel();
-            this.label_freemem = new XenHealthMonitor.RoundedBorderLabel();
+            this.roundedBorderPanel_memutilization = new XenHealthMonitor.RoundedBorderPanel();
+            this.label_memutilizationres = new XenHealthMonitor.RoundedBorderLabel();
+            this.label_memutilization = new XenHealthMonitor.RoundedBorderLabel();
             this.tableLayoutPanel_network = new System.Windows.Forms.TableLayoutPanel();
             this.panel_network = new System.Windows.Forms.Panel();
             this.tableLayoutPanel_ntwtitle = new System.Windows.Forms.TableLayoutPanel();
@@ -191,7 +191,7 @@ namespace XenHealthMonitor
             this.roundedBorderPanel_memory.SuspendLayout();
             this.roundedBorderTableLayoutPanel_memoryres.SuspendLayout();
             this.roundedBorderPanel_memgraph.SuspendLayout();
-            this.roundedBorderPanel_memfree.SuspendLayout();
+            this.roundedBorderPanel_memutilization.SuspendLayout();
             this.tableLayoutPanel_network.SuspendLayout();
             this.panel_network.SuspendLayout();
             this.tableLayoutPanel_ntwtitle.SuspendLayout();
@@ -978,7 +978,7 @@ namespace XenHealthMonitor
             this.roundedBorderTableLayoutPanel_memoryres.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 134F));
             this.roundedBorderTableLayoutPanel_memoryres.Controls.Add(this.horizontalSplitterControl2, 1, 0);
             this.roundedBorderTableLayoutPanel_memoryres.Controls.Add(this.roundedBorderPanel_memgraph, 0, 0);
-            this.roundedBorderTableLayoutPanel_memoryres.Controls.Add(this.roundedBorderPanel_memfree, 2, 0);
+            this.roundedBorderTableLayoutPanel_memoryres.Controls.Add(this.roundedBorderPanel_memutilization, 2, 0);
             this.roundedBorderTableLayoutPanel_memoryres.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.roundedBorderTableLayoutPanel_memoryres.GradientModeEnabled = false;
             this.roundedBorderTableLayoutPanel_memoryres.Location = new System.Drawing.Point(3, 3);
@@ -1039,71 +1039,71 @@ namespace XenHealthMonitor
             this.performanceUsageGraphicControl2.TabIndex = 1;
             this.performanceUsageGraphicControl2.Usage = 0D;
             // 
-            // roundedBorderPanel_memfree
+            // roundedBorderPanel_memutilization
             // 
-            this.roundedBorderPanel_memfree.BorderNeeded = false;
-            this.roundedBorderPanel_memfree.BottomColor = System.Drawing.SystemColors.Control;
-            this.roundedBorderPanel_memfree.BottomLeftCircleRadius = 10;
-            this.roundedBorderPanel_memfree.BottomLeftRound = true;
-            this.roundedBorderPanel_memfree.BottomLine = true;
-            this.roundedBorderPanel_memfree.BottomRightCircleRadius = 10;
-            this.roundedBorderPanel_memfree.BottomRightRound = true;
-            this.roundedBorderPanel_memfree.Controls.Add(this.label_freememres);
-            this.roundedBorderPanel_memfree.Controls.Add(this.label_freemem);
-            this.roundedBorderPanel_memfree.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.roundedBorderPanel_memfree.GradientModeEnabled = false;
-            this.roundedBorderPanel_memfree.LeftLine = true;
-            this.roundedBorderPanel_memfree.Location = new System.Drawing.Point(128, 3);
-            this.roundedBorderPanel_memfree.Name = "roundedBorderPanel_memfree";
-            this.roundedBorderPanel_memfree.RightLine = true;
-            this.roundedBorderPanel_memfree.Size = new System.Drawing.Size(119, 55);
-            this.roundedBorderPanel_memfree.TabIndex = 1;
-            this.roundedBorderPanel_memfree.TopColor = System.Drawing.SystemColors.Control;
-            this.roundedBorderPanel_memfree.TopLeftCircleRadius = 10;
-            this.roundedBorderPanel_memfree.TopLeftRound = true;
-            this.roundedBorderPanel_memfree.TopLine = true;
-            this.roundedBorderPanel_memfree.TopRightCircleRadius = 10;
-            this.roundedBorderPanel_memfree.TopRightRound = true;
+            this.roundedBorderPanel_memutilization.BorderNeeded = false;
+            this.roundedBorderPanel_memutilization.BottomColor = System.Drawing.SystemColors.Control;
+            this.roundedBorderPanel_memutilization.BottomLeftCircleRadius = 10;
+            this.roundedBorderPanel_memutilization.BottomLeftRound = true;
+            this.roundedBorderPanel_memutilization.BottomLine = true;
+            this.roundedBorderPanel_memutilization.BottomRightCircleRadius = 10;
+            this.roundedBorderPanel_memutilization.BottomRightRound = true;
+            this.roundedBorderPanel_memutilization.Controls.Add(this.label_memutilizationres);
+            this.roundedBorderPanel_memutilization.Controls.Add(this.label_memutilization);
+            this.roundedBorderPanel_memutilization.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.roundedBorderPanel_memutilization.GradientModeEnabled = false;
+            this.roundedBorderPanel_memutilization.LeftLine = true;
+            this.roundedBorderPanel_memutilization.Location = new System.Drawing.Point(128, 3);
+            this.roundedBorderPanel_memutilization.Name = "roundedBorderPanel_memutilization";
+            this.roundedBorderPanel_memutilization.RightLine = true;
+            this.roundedBorderPanel_memutilization.Size = new System.Drawing.Size(119, 55);
+            this.roundedBorderPanel_memutilization.TabIndex = 1;
+            this.roundedBorderPanel_memutilization.TopColor = System.Drawing.SystemColors.Control;
+            this.roundedBorderPanel_memutilization.TopLeftCircleRadius = 10;
+            this.roundedBorderPanel_memutilization.TopLeftRound = true;
+            this.roundedBorderPanel_memutilization.TopLine = true;
+            this.roundedBorderPanel_memutilization.TopRightCircleRadius = 10;
+            this.roundedBorderPanel_memutilization.TopRightRound = true;
             // 
-            // label_freememres
+            // label_memutilizationres
             // 
-            this.label_freememres.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label_freememres.BottomLeftCircleRadius = 10;
-            this.label_freememres.BottomLeftRound = true;
-            this.label_freememres.BottomRightCircleRadius = 10;
-            this.label_freememres.BottomRightRound = true;
-            this.label_freememres.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.label_freememres.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label_freememres.Location = new System.Drawing.Point(1, 33);
-            this.label_freememres.Name = "label_freememres";
-            this.label_freememres.Size = new System.Drawing.Size(117, 13);
-            this.label_freememres.TabIndex = 4;
-            this.label_freememres.Text = "0 ";
-            this.label_freememres.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label_freememres.TopLeftCircleRadius = 10;
-            this.label_freememres.TopLeftRound = true;
-            this.label_freememres.TopRightCircleRadius = 10;
-            this.label_freememres.TopRightRound = true;
+            this.label_memutilizationres.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.label_memutilizationres.BottomLeftCircleRadius = 10;
+            this.label_memutilizationres.BottomLeftRound = true;
+            this.label_memutilizationres.BottomRightCircleRadius = 10;
+            this.label_memutilizationres.BottomRightRound = true;
+            this.label_memutilizationres.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.label_memutilizationres.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label_memutilizationres.Location = new System.Drawing.Point(1, 33);
+            this.label_memutilizationres.Name = "label_memutilizationres";
+            this.label_memutilizationres.Size = new System.Drawing.Size(117, 13);
+            this.label_memutilizationres.TabIndex = 4;
+            this.label_memutilizationres.Text = "0 ";
+            this.label_memutilizationres.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_memutilizationres.TopLeftCircleRadius = 10;
+            this.label_memutilizationres.TopLeftRound = true;
+            this.label_memutilizationres.TopRightCircleRadius = 10;
+            this.label_memutilizationres.TopRightRound = true;
             // 
-            // label_freemem
+            // label_memutilization
             // 
-            this.label_freemem.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.label_freemem.BottomLeftCircleRadius = 10;
-            this.label_freemem.BottomLeftRound = true;
-            this.label_freemem.BottomRightCircleRadius = 10;
-            this.label_freemem.BottomRightRound = true;
-            this.label_freemem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label_freemem.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label_freemem.Location = new System.Drawing.Point(1, 10);
-            this.label_freemem.Name = "label_freemem";
-            this.label_freemem.Size = new System.Drawing.Size(117, 13);
-            this.label_freemem.TabIndex = 3;
-            this.label_freemem.Text = "Utilization ( % )";
-            this.label_freemem.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label_freemem.TopLeftCircleRadius = 10;
-            this.label_freemem.TopLeftRound = true;
-            this.label_freemem.TopRightCircleRadius = 10;
-            this.label_freemem.TopRightRound = true;
+            this.label_memutilization.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.label_memutilization.BottomLeftCircleRadius = 10;
+            this.label_memutilization.BottomLeftRound = true;
+            this.label_memutilization.BottomRightCircleRadius = 10;
+            this.label_memutilization.BottomRightRound = true;
+            this.label_memutilization.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_memutilization.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label_memutilization.Location = new System.Drawing.Point(1, 10);
+            this.label_memutilization.Name = "label_memutilization";
+            this.label_memutilization.Size = new System.Drawing.Size(117, 13);
+            this.label_memutilization.TabIndex = 3;
+            this.label_memutilization.Text = "Utilization ( % )";
+            this.label_memutilization.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_memutilization.TopLeftCircleRadius = 10;
+            this.label_memutilization.TopLeftRound = true;
+            this.label_memutilization.TopRightCircleRadius = 10;
+            this.label_memutilization.TopRightRound = true;
             // 
             // tableLayoutPanel_network
             // 
@@ -1427,7 +1427,7 @@ namespace XenHealthMonitor
             this.roundedBorderPanel_memory.ResumeLayout(false);
             this.roundedBorderTableLayoutPanel_memoryres.ResumeLayout(false);
             this.roundedBorderPanel_memgraph.ResumeLayout(false);
-            this.roundedBorderPanel_memfree.ResumeLayout(false);
+            this.roundedBorderPanel_memutilization.ResumeLayout(false);
             this.tableLayoutPanel_network.ResumeLayout(false);
             this.panel_network.ResumeLayout(false);
             this.tableLayoutPanel_ntwtitle.ResumeLayout(false);
@@ -1464,7 +1464,7 @@ namespace XenHealthMonitor
             this.roundedBorderPanel_cpugraph.BackColor = Constants.hostVMParameterColor;
             this.roundedBorderPanel_utilization.BackColor = Constants.hostVMParameterColor;
             this.roundedBorderPanel_memgraph.BackColor = Constants.hostVMParameterColor;
-            this.roundedBorderPanel_memfree.BackColor = Constants.hostVMParameterColor;
+            this.roundedBorderPanel_memutilization.BackColor = Constants.hostVMParameterColor;
             this.roundedBorderPanel_rx.BackColor = Constants.hostVMParameterColor;
             this.roundedBorderPanel_tx.BackColor = Constants.hostVMParameterColor;
             this.roundedBorderPanel_storage.BackColor = Constants.hostVMParameterColor;
@@ -1571,9 +1571,9 @@ namespace XenHealthMonitor
             Hashtable vmconsolidateddata = (Hashtable)sender;
             foreach (DictionaryEntry entry in vmconsolidateddata)
             {
-                VMMetrics temp = (VMMetrics)entry.Value;
-                VMGeneralInfo generaldata = temp.VMGENERALDATA;
-                VMPerformanceMetrics performancedata = temp.VMPERFORMANCEDATA;
+                VMMetrics vmMetrics = (VMMetrics)entry.Value;
+                VMGeneralInfo generaldata = vmMetrics.VMGENERALDATA;
+                VMPerformanceMetrics performancedata = vmMetrics.VMPERFORMANCEDATA;
                 // An entry missing either its general or its performance part is skipped whole.
                 // The labels keep whatever they showed before.
                 if (!(generaldata == null || performancedata == null))
@@ -1604,7 +1604,7 @@ namespace XenHealthMonitor
                         // With TOTALMEMORY at 2048 this shows "2048 MB in Total " with a trailing
                         // space.
                         label_totalmemoryres.Text = performancedata.TOTALMEMORY.ToString() + " MB in Total ";      
-                        label_freememres.Text = performancedata.MEMORYUSAGE.ToString();
+                        label_memutilizationres.Text = performancedata.MEMORYUSAGE.ToString();
                         label_intfcount.Text = performancedata.INTERFACES.ToString() + " Interface(s)";
                         // Tx shows the write rate and Rx shows the read rate.
                         label_ntwtxres.Text = performancedata.NWWRITE.ToString();
@@ -1614,7 +1614,7 @@ namespace XenHealthMonitor
                     }
                     // This runs after the OS fields and for halted machines too, so the tools
                     // warning always overrides the OS name.
-                    if (!temp.ISXENSERVERTOOLSINSTALLED)
+                    if (!vmMetrics.ISXENSERVERTOOLSINSTALLED)
                     {
                         label_osnameres.ForeColor = Color.Maroon;
                         label_osname.Text = "Tools Status";
@@ -1668,7 +1668,7 @@ namespace XenHealthMonitor
             roundedBorderLabel_cpuutilizationres.Text = "0";
             performanceUsageGraphicControl2.Usage = 0.0;
             label_totalmemoryres.Text = " 0 MB in Total";
-            label_freememres.Text = "0";
+            label_memutilizationres.Text = "0";
             label_intfcount.Text = " 0 Interfaces(s) ";
             label_ntwtxres.Text = "0";
             label_ntwrxres.Text = "0";
@@ -1682,7 +1682,7 @@ namespace XenHealthMonitor
             roundedBorderLabel_cpuutilizationres.Text = "0";
             performanceUsageGraphicControl2.Usage = 0.0;
             label_totalmemoryres.Text = "0 MB in Total";
-            label_freememres.Text = "0";
+            label_memutilizationres.Text = "0";
             label_intfcount.Text = " 0 Interfaces(s) ";
             label_ntwtxres.Text = "0";
             label_ntwrxres.Text = "0";

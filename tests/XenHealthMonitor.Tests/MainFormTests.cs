@@ -85,7 +85,7 @@ namespace XenHealthMonitor.Tests
             Assert.Equal("Running", Field<Label>(pane, "label_vmstatusres").Text);
             Assert.Equal("Debian GNU/Linux 7", Field<Label>(pane, "label_osnameres").Text);
             Assert.Equal("40", Field<RoundedBorderLabel>(pane, "roundedBorderLabel_cpuutilizationres").Text);
-            Assert.Equal("75", Field<RoundedBorderLabel>(pane, "label_freememres").Text);
+            Assert.Equal("75", Field<RoundedBorderLabel>(pane, "label_memutilizationres").Text);
             Assert.Equal("4096 MB in Total ", Field<Label>(pane, "label_totalmemoryres").Text);
             Assert.Equal("2", Field<RoundedBorderLabel>(pane, "label_ntwrxres").Text);
             Assert.Equal("1", Field<RoundedBorderLabel>(pane, "label_ntwtxres").Text);
@@ -96,7 +96,7 @@ namespace XenHealthMonitor.Tests
             Select(form, "backup");
             Assert.Equal("Halted", Field<Label>(pane, "label_vmstatusres").Text);
             Assert.Equal("0", Field<RoundedBorderLabel>(pane, "roundedBorderLabel_cpuutilizationres").Text);
-            Assert.Equal("0", Field<RoundedBorderLabel>(pane, "label_freememres").Text);
+            Assert.Equal("0", Field<RoundedBorderLabel>(pane, "label_memutilizationres").Text);
 
             Select(form, "appliance");
             Assert.Equal("XenServer Tools Not Installed", Field<Label>(pane, "label_osnameres").Text);
