@@ -23,7 +23,7 @@ namespace XenHealthMonitor{
         /// Kept apart from total and free. Setting TOTALMEMORY or FREEMEMORY never updates
         /// MEMORYUSAGE, so callers keep the three consistent.
         /// </summary>
-        double memory = 0.0;
+        double memoryUsage = 0.0;
         int interfaces = 0;
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace XenHealthMonitor{
         /// counts.
         /// </summary>
         long disktotalmemory = 0;
-        long diskfreeememory = 0;
+        long diskfreememory = 0;
         /// <summary>
         /// Constructor.
         /// </summary>
@@ -101,13 +101,13 @@ namespace XenHealthMonitor{
         /// </summary>
         public long DISKFREE
         {
-            get { return diskfreeememory; }
-            set { diskfreeememory = value; }
+            get { return diskfreememory; }
+            set { diskfreememory = value; }
         }
 
 
         /// <summary>
-        /// Total memory in bytes.
+        /// Total memory in MiB.
         /// </summary>
         public long TOTALMEMORY
         {
@@ -116,7 +116,7 @@ namespace XenHealthMonitor{
         }
 
         /// <summary>
-        /// Free memory in bytes.
+        /// Free memory in MiB.
         /// </summary>
         public long FREEMEMORY
         {
@@ -129,8 +129,8 @@ namespace XenHealthMonitor{
         /// </summary>
         public double MEMORYUSAGE
         {
-            get { return memory; }
-            set { memory = value; }
+            get { return memoryUsage; }
+            set { memoryUsage = value; }
         }
 
         
