@@ -593,14 +593,14 @@ namespace XenHealthMonitor
         /// </summary>
         public Hashtable getHostList()
         {
-            Hashtable HOSTSLIST = new Hashtable();
+            Hashtable hostList = new Hashtable();
             HostDetails hostObj = new HostDetails();
             hostObj.HOSTNAME = textBox_host.TextBoxText.Trim();
             hostObj.PORT = Convert.ToInt32(textBox_port.TextBoxText.Trim());
             hostObj.USERNAME = textBox_username.TextBoxText.Trim();
             hostObj.PASSWORD = textBox_password.TextBoxText.Trim();
-            HOSTSLIST.Add(hostObj.HOSTNAME, hostObj);
-            return HOSTSLIST;
+            hostList.Add(hostObj.HOSTNAME, hostObj);
+            return hostList;
         }
 
         private void tableLayoutPanel_top_MouseDown(object sender, MouseEventArgs e)
