@@ -49,25 +49,23 @@ namespace XenHealthMonitor
             else if (usage > criticalThreshold)
                 color = criticalColor;
 
-            //Getting the panel height.
-            int panelh = panel_graph.Height;
-            //Setting colored box height.
-            int height = panelh - 2;
+            //Setting the lowest colored box's y.
+            int barY = panel_graph.Height - 2;
             //Calculating the number of colored box.
-            double y = usage / 6.67;
+            double barCount = usage / 6.67;
             // Any positive usage draws at least one bar.
             if (usage > 0 && usage < 6.67)
             {
-                y = 1;
+                barCount = 1;
             }
             //Drawing the graph.
             using (SolidBrush brush = new SolidBrush(color))
-            for (int i = 0; i < y; i++)
+            for (int i = 0; i < barCount; i++)
             {
                 // Drawn bottom-up, as two columns split at half the panel width.
-                g.FillRectangle(brush, 2, height, panel_graph.Width / 2 - 2, 1);
-                g.FillRectangle(brush, 2 + panel_graph.Width / 2, height, panel_graph.Width / 2 - 2, 1);
-                height -= 2;
+                g.FillRectangle(brush, 2, barY, panel_graph.Width / 2 - 2, 1);
+                g.FillRectangle(brush, 2 + panel_graph.Width / 2, barY, panel_graph.Width / 2 - 2, 1);
+                barY -= 2;
             }
         }
     }
